@@ -10,7 +10,7 @@ namespace PELVETEC.ModApi.Tests
         public void EncodeKeepsEachPartsLowByte()
         {
             Assert.Equal(0x07000F02u, ModAbi.Encode(7, 0, 15, 2));
-            Assert.Equal(0x01020304u, ModAbi.Encode(257, 2, 3, 4));
+            Assert.Equal(0x00020304u, ModAbi.Encode(0, 258, 3, 4));
         }
 
         [Fact]
